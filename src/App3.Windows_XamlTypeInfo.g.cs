@@ -4,6 +4,31 @@ namespace App3.App3_Windows_XamlTypeInfo
 {
     partial class XamlTypeInfoProvider
     {
+        private object get_21_SfDataGrid_Columns(object instance)
+        {
+            global::Syncfusion.UI.Xaml.Grid.SfDataGrid caster = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+            return caster.Columns;
+        }
+        private void set_21_SfDataGrid_Columns(object instance, object Value)
+        {
+            global::Syncfusion.UI.Xaml.Grid.SfDataGrid caster = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+            caster.Columns = (global::Syncfusion.UI.Xaml.Grid.Columns)Value;
+        }
+        private object get_34_GridColumn_MappingName(object instance)
+        {
+            global::Syncfusion.UI.Xaml.Grid.GridColumn caster = (global::Syncfusion.UI.Xaml.Grid.GridColumn)instance;
+            return caster.MappingName;
+        }
+        private void set_34_GridColumn_MappingName(object instance, object Value)
+        {
+            global::Syncfusion.UI.Xaml.Grid.GridColumn caster = (global::Syncfusion.UI.Xaml.Grid.GridColumn)instance;
+            caster.MappingName = (string)Value;
+        }
+        private object get_124_SfDataGrid_UnBoundRowStyle(object instance)
+        {
+            global::Syncfusion.UI.Xaml.Grid.SfDataGrid caster = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+            return caster.UnBoundRowStyle;
+        }
         private void set_124_SfDataGrid_UnBoundRowStyle(object instance, object Value)
         {
             global::Syncfusion.UI.Xaml.Grid.SfDataGrid caster = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
@@ -543,6 +568,11 @@ namespace App3.App3_Windows_XamlTypeInfo
         {
             global::Syncfusion.UI.Xaml.Grid.SfDataGrid caster = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
             return caster.ShowRowHeader;
+        }
+        private void set_179_SfDataGrid_ShowRowHeader(object instance, object Value)
+        {
+            global::Syncfusion.UI.Xaml.Grid.SfDataGrid caster = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+            caster.ShowRowHeader = (bool)Value;
         }
     }
 }
