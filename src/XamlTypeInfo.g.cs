@@ -1105,7 +1105,7 @@ namespace App3.App3_Windows_XamlTypeInfo
         {
             if (_enumValues == null)
             {
-                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>();
+                _enumValues = new global::System.Collections.Generic.Dictionary<string, object>(global::System.StringComparer.OrdinalIgnoreCase);
             }
             _enumValues.Add(name, value);
         }

@@ -35,6 +35,7 @@ namespace App3.Tests
         {
             IXamlType copyOption = app.GetXamlType(typeof(GridCopyOption));
             Assert.Equal(GridCopyOption.CutData, copyOption.CreateFromString("CutData"));
+            Assert.Equal(GridCopyOption.CutData, copyOption.CreateFromString("cutdata"));
             Assert.Equal(GridCopyOption.CopyData | GridCopyOption.IncludeHeaders, copyOption.CreateFromString("CopyData, IncludeHeaders"));
             Assert.Equal(GridCopyOption.IncludeFormat, copyOption.CreateFromString("4"));
             Assert.Throws<ArgumentException>(() => copyOption.CreateFromString("PasteData"));
