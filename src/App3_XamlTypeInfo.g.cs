@@ -76,7 +76,7 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 12:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.StyleSelector"));
-                    userType.Activator = Activate_12_GridCellBrireVex;
+                    userType.Activator = Activate_12_GridCellStyleSelector;
                     userType.SetIsLocalType();
                     xamlType = userType;
                     break;

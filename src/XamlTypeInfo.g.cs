@@ -125,7 +125,7 @@ namespace App3.App3_Windows_XamlTypeInfo
             _typeNameTable[9] = "System.ValueType";
             _typeNameTable[10] = "Object";
             _typeNameTable[11] = "Windows.UI.Xaml.Media.Brush";
-            _typeNameTable[12] = "App3.GridCellBrireVex";
+            _typeNameTable[12] = "App3.GridCellStyleSelector";
             _typeNameTable[13] = "Windows.UI.Xaml.Controls.StyleSelector";
             _typeNameTable[14] = "Syncfusion.UI.Xaml.Grid.SfDataGrid";
             _typeNameTable[15] = "Windows.UI.Xaml.Controls.Control";
@@ -251,7 +251,7 @@ namespace App3.App3_Windows_XamlTypeInfo
             _typeTable[9] = typeof(global::System.ValueType);
             _typeTable[10] = typeof(global::System.Object);
             _typeTable[11] = typeof(global::Windows.UI.Xaml.Media.Brush);
-            _typeTable[12] = typeof(global::App3.GridCellBrireVex);
+            _typeTable[12] = typeof(global::App3.GridCellStyleSelector);
             _typeTable[13] = typeof(global::Windows.UI.Xaml.Controls.StyleSelector);
             _typeTable[14] = typeof(global::Syncfusion.UI.Xaml.Grid.SfDataGrid);
             _typeTable[15] = typeof(global::Windows.UI.Xaml.Controls.Control);
@@ -398,7 +398,7 @@ namespace App3.App3_Windows_XamlTypeInfo
         }
 
         private object Activate_0_GridCell() { return new global::Syncfusion.UI.Xaml.Grid.GridCell(); }
-        private object Activate_12_GridCellBrireVex() { return new global::App3.GridCellBrireVex(); }
+        private object Activate_12_GridCellStyleSelector() { return new global::App3.GridCellStyleSelector(); }
         private object Activate_14_SfDataGrid() { return new global::Syncfusion.UI.Xaml.Grid.SfDataGrid(); }
         private object Activate_19_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>(); }
         private object Activate_20_Collection() { return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>(); }

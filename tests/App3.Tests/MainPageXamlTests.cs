@@ -16,7 +16,7 @@ namespace App3.Tests
             var page = (XamlUserType)app.GetXamlType("App3.MainPage");
             Assert.Equal("Windows.UI.Xaml.Controls.Page", page.BaseType.FullName);
             Assert.True(page.IsLocalType && page.IsConstructible);
-            var selector = (XamlUserType)app.GetXamlType(typeof(GridCellBrireVex));
+            var selector = (XamlUserType)app.GetXamlType(typeof(GridCellStyleSelector));
             Assert.Equal("Windows.UI.Xaml.Controls.StyleSelector", selector.BaseType.FullName);
             Assert.True(selector.IsLocalType && selector.IsConstructible);
             Assert.True(app.GetXamlType(typeof(GridDateTimeColumn)).IsConstructible);

@@ -6,7 +6,7 @@ namespace App3
     /// <summary>
     /// Gives the cells of a row whose number is below zero the app's NegativeCellStyle.
     /// </summary>
-    public class GridCellBrireVex : StyleSelector
+    public class GridCellStyleSelector : StyleSelector
     {
         protected override Style SelectStyleCore(object item, DependencyObject container)
         {
