@@ -52,12 +52,12 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 7:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("NormalCell", (object)Syncfusion.UI.Xaml.Grid.GridCellRegion.NormalCell);
-                    userType.AddEnumValue("FrozenColumnCell", (object)Syncfusion.UI.Xaml.Grid.GridCellRegion.FrozenColumnCell);
-                    userType.AddEnumValue("LastColumnCell", (object)Syncfusion.UI.Xaml.Grid.GridCellRegion.LastColumnCell);
-                    userType.AddEnumValue("FooterColumnCell", (object)Syncfusion.UI.Xaml.Grid.GridCellRegion.FooterColumnCell);
-                    userType.AddEnumValue("BeforeFooterColumnCell", (object)Syncfusion.UI.Xaml.Grid.GridCellRegion.BeforeFooterColumnCell);
-                    userType.AddEnumValue("TableSummaryCell", (object)Syncfusion.UI.Xaml.Grid.GridCellRegion.TableSummaryCell);
+                    userType.AddEnumValue("NormalCell", Syncfusion.UI.Xaml.Grid.GridCellRegion.NormalCell);
+                    userType.AddEnumValue("FrozenColumnCell", Syncfusion.UI.Xaml.Grid.GridCellRegion.FrozenColumnCell);
+                    userType.AddEnumValue("LastColumnCell", Syncfusion.UI.Xaml.Grid.GridCellRegion.LastColumnCell);
+                    userType.AddEnumValue("FooterColumnCell", Syncfusion.UI.Xaml.Grid.GridCellRegion.FooterColumnCell);
+                    userType.AddEnumValue("BeforeFooterColumnCell", Syncfusion.UI.Xaml.Grid.GridCellRegion.BeforeFooterColumnCell);
+                    userType.AddEnumValue("TableSummaryCell", Syncfusion.UI.Xaml.Grid.GridCellRegion.TableSummaryCell);
                     xamlType = userType;
                     break;
                 case 8:
@@ -211,8 +211,8 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 16:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Cell", (object)Syncfusion.UI.Xaml.Grid.NavigationMode.Cell);
-                    userType.AddEnumValue("Row", (object)Syncfusion.UI.Xaml.Grid.NavigationMode.Row);
+                    userType.AddEnumValue("Cell", Syncfusion.UI.Xaml.Grid.NavigationMode.Cell);
+                    userType.AddEnumValue("Row", Syncfusion.UI.Xaml.Grid.NavigationMode.Row);
                     xamlType = userType;
                     break;
                 case 17:
@@ -298,8 +298,8 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 31:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Ascending", (object)Syncfusion.Data.ListSortDirection.Ascending);
-                    userType.AddEnumValue("Descending", (object)Syncfusion.Data.ListSortDirection.Descending);
+                    userType.AddEnumValue("Ascending", Syncfusion.Data.ListSortDirection.Ascending);
+                    userType.AddEnumValue("Descending", Syncfusion.Data.ListSortDirection.Descending);
                     xamlType = userType;
                     break;
                 case 32:
@@ -378,8 +378,8 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 37:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("InView", (object)Syncfusion.UI.Xaml.Grid.GridValidationMode.InView);
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.GridValidationMode.None);
+                    userType.AddEnumValue("InView", Syncfusion.UI.Xaml.Grid.GridValidationMode.InView);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridValidationMode.None);
                     xamlType = userType;
                     break;
                 case 38:
@@ -405,20 +405,20 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 45:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.None);
-                    userType.AddEnumValue("Auto", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.Auto);
-                    userType.AddEnumValue("AutoWithLastColumnFill", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.AutoWithLastColumnFill);
-                    userType.AddEnumValue("AutoLastColumnFill", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.AutoLastColumnFill);
-                    userType.AddEnumValue("SizeToCells", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.SizeToCells);
-                    userType.AddEnumValue("SizeToHeader", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.SizeToHeader);
-                    userType.AddEnumValue("Star", (object)Syncfusion.UI.Xaml.Grid.GridLengthUnitType.Star);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.None);
+                    userType.AddEnumValue("Auto", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.Auto);
+                    userType.AddEnumValue("AutoWithLastColumnFill", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.AutoWithLastColumnFill);
+                    userType.AddEnumValue("AutoLastColumnFill", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.AutoLastColumnFill);
+                    userType.AddEnumValue("SizeToCells", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.SizeToCells);
+                    userType.AddEnumValue("SizeToHeader", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.SizeToHeader);
+                    userType.AddEnumValue("Star", Syncfusion.UI.Xaml.Grid.GridLengthUnitType.Star);
                     xamlType = userType;
                     break;
                 case 46:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("CheckboxFilter", (object)Syncfusion.UI.Xaml.Grid.FilteredFrom.CheckboxFilter);
-                    userType.AddEnumValue("AdvancedFilter", (object)Syncfusion.UI.Xaml.Grid.FilteredFrom.AdvancedFilter);
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.FilteredFrom.None);
+                    userType.AddEnumValue("CheckboxFilter", Syncfusion.UI.Xaml.Grid.FilteredFrom.CheckboxFilter);
+                    userType.AddEnumValue("AdvancedFilter", Syncfusion.UI.Xaml.Grid.FilteredFrom.AdvancedFilter);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.FilteredFrom.None);
                     xamlType = userType;
                     break;
                 case 47:
@@ -445,35 +445,35 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 50:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("LessThan", (object)Syncfusion.Data.FilterType.LessThan);
-                    userType.AddEnumValue("LessThanOrEqual", (object)Syncfusion.Data.FilterType.LessThanOrEqual);
-                    userType.AddEnumValue("Equals", (object)Syncfusion.Data.FilterType.Equals);
-                    userType.AddEnumValue("NotEquals", (object)Syncfusion.Data.FilterType.NotEquals);
-                    userType.AddEnumValue("GreaterThanOrEqual", (object)Syncfusion.Data.FilterType.GreaterThanOrEqual);
-                    userType.AddEnumValue("GreaterThan", (object)Syncfusion.Data.FilterType.GreaterThan);
-                    userType.AddEnumValue("StartsWith", (object)Syncfusion.Data.FilterType.StartsWith);
-                    userType.AddEnumValue("EndsWith", (object)Syncfusion.Data.FilterType.EndsWith);
-                    userType.AddEnumValue("Contains", (object)Syncfusion.Data.FilterType.Contains);
-                    userType.AddEnumValue("Undefined", (object)Syncfusion.Data.FilterType.Undefined);
-                    userType.AddEnumValue("Between", (object)Syncfusion.Data.FilterType.Between);
+                    userType.AddEnumValue("LessThan", Syncfusion.Data.FilterType.LessThan);
+                    userType.AddEnumValue("LessThanOrEqual", Syncfusion.Data.FilterType.LessThanOrEqual);
+                    userType.AddEnumValue("Equals", Syncfusion.Data.FilterType.Equals);
+                    userType.AddEnumValue("NotEquals", Syncfusion.Data.FilterType.NotEquals);
+                    userType.AddEnumValue("GreaterThanOrEqual", Syncfusion.Data.FilterType.GreaterThanOrEqual);
+                    userType.AddEnumValue("GreaterThan", Syncfusion.Data.FilterType.GreaterThan);
+                    userType.AddEnumValue("StartsWith", Syncfusion.Data.FilterType.StartsWith);
+                    userType.AddEnumValue("EndsWith", Syncfusion.Data.FilterType.EndsWith);
+                    userType.AddEnumValue("Contains", Syncfusion.Data.FilterType.Contains);
+                    userType.AddEnumValue("Undefined", Syncfusion.Data.FilterType.Undefined);
+                    userType.AddEnumValue("Between", Syncfusion.Data.FilterType.Between);
                     xamlType = userType;
                     break;
                 case 51:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("And", (object)Syncfusion.Data.PredicateType.And);
-                    userType.AddEnumValue("Or", (object)Syncfusion.Data.PredicateType.Or);
+                    userType.AddEnumValue("And", Syncfusion.Data.PredicateType.And);
+                    userType.AddEnumValue("Or", Syncfusion.Data.PredicateType.Or);
                     xamlType = userType;
                     break;
                 case 52:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("StronglyTyped", (object)Syncfusion.Data.FilterBehavior.StronglyTyped);
-                    userType.AddEnumValue("StringTyped", (object)Syncfusion.Data.FilterBehavior.StringTyped);
+                    userType.AddEnumValue("StronglyTyped", Syncfusion.Data.FilterBehavior.StronglyTyped);
+                    userType.AddEnumValue("StringTyped", Syncfusion.Data.FilterBehavior.StringTyped);
                     xamlType = userType;
                     break;
                 case 53:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Value", (object)Syncfusion.Data.ColumnFilter.Value);
-                    userType.AddEnumValue("DisplayText", (object)Syncfusion.Data.ColumnFilter.DisplayText);
+                    userType.AddEnumValue("Value", Syncfusion.Data.ColumnFilter.Value);
+                    userType.AddEnumValue("DisplayText", Syncfusion.Data.ColumnFilter.DisplayText);
                     xamlType = userType;
                     break;
                 case 54:
@@ -568,8 +568,8 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 70:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("SingleClick", (object)Syncfusion.UI.Xaml.Grid.SortClickAction.SingleClick);
-                    userType.AddEnumValue("DoubleClick", (object)Syncfusion.UI.Xaml.Grid.SortClickAction.DoubleClick);
+                    userType.AddEnumValue("SingleClick", Syncfusion.UI.Xaml.Grid.SortClickAction.SingleClick);
+                    userType.AddEnumValue("DoubleClick", Syncfusion.UI.Xaml.Grid.SortClickAction.DoubleClick);
                     xamlType = userType;
                     break;
                 case 71:
@@ -604,10 +604,10 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 76:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Reset", (object)Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.Reset);
-                    userType.AddEnumValue("RetainOld", (object)Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.RetainOld);
-                    userType.AddEnumValue("ResetAll", (object)Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.ResetAll);
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.None);
+                    userType.AddEnumValue("Reset", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.Reset);
+                    userType.AddEnumValue("RetainOld", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.RetainOld);
+                    userType.AddEnumValue("ResetAll", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.ResetAll);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.None);
                     xamlType = userType;
                     break;
                 case 77:
@@ -624,10 +624,10 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 79:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.GridSelectionMode.None);
-                    userType.AddEnumValue("Single", (object)Syncfusion.UI.Xaml.Grid.GridSelectionMode.Single);
-                    userType.AddEnumValue("Multiple", (object)Syncfusion.UI.Xaml.Grid.GridSelectionMode.Multiple);
-                    userType.AddEnumValue("Extended", (object)Syncfusion.UI.Xaml.Grid.GridSelectionMode.Extended);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridSelectionMode.None);
+                    userType.AddEnumValue("Single", Syncfusion.UI.Xaml.Grid.GridSelectionMode.Single);
+                    userType.AddEnumValue("Multiple", Syncfusion.UI.Xaml.Grid.GridSelectionMode.Multiple);
+                    userType.AddEnumValue("Extended", Syncfusion.UI.Xaml.Grid.GridSelectionMode.Extended);
                     xamlType = userType;
                     break;
                 case 80:
@@ -708,10 +708,10 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 92:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("CountAggregate", (object)Syncfusion.Data.SummaryType.CountAggregate);
-                    userType.AddEnumValue("DoubleAggregate", (object)Syncfusion.Data.SummaryType.DoubleAggregate);
-                    userType.AddEnumValue("Int32Aggregate", (object)Syncfusion.Data.SummaryType.Int32Aggregate);
-                    userType.AddEnumValue("Custom", (object)Syncfusion.Data.SummaryType.Custom);
+                    userType.AddEnumValue("CountAggregate", Syncfusion.Data.SummaryType.CountAggregate);
+                    userType.AddEnumValue("DoubleAggregate", Syncfusion.Data.SummaryType.DoubleAggregate);
+                    userType.AddEnumValue("Int32Aggregate", Syncfusion.Data.SummaryType.Int32Aggregate);
+                    userType.AddEnumValue("Custom", Syncfusion.Data.SummaryType.Custom);
                     xamlType = userType;
                     break;
                 case 93:
@@ -743,9 +743,9 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 97:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.None);
-                    userType.AddEnumValue("Top", (object)Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Top);
-                    userType.AddEnumValue("Bottom", (object)Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Bottom);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.None);
+                    userType.AddEnumValue("Top", Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Top);
+                    userType.AddEnumValue("Bottom", Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Bottom);
                     xamlType = userType;
                     break;
                 case 98:
@@ -755,20 +755,20 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 99:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.GridPasteOption.None);
-                    userType.AddEnumValue("PasteData", (object)Syncfusion.UI.Xaml.Grid.GridPasteOption.PasteData);
-                    userType.AddEnumValue("ExcludeFirstLine", (object)Syncfusion.UI.Xaml.Grid.GridPasteOption.ExcludeFirstLine);
-                    userType.AddEnumValue("IncludeHiddenColumn", (object)Syncfusion.UI.Xaml.Grid.GridPasteOption.IncludeHiddenColumn);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridPasteOption.None);
+                    userType.AddEnumValue("PasteData", Syncfusion.UI.Xaml.Grid.GridPasteOption.PasteData);
+                    userType.AddEnumValue("ExcludeFirstLine", Syncfusion.UI.Xaml.Grid.GridPasteOption.ExcludeFirstLine);
+                    userType.AddEnumValue("IncludeHiddenColumn", Syncfusion.UI.Xaml.Grid.GridPasteOption.IncludeHiddenColumn);
                     xamlType = userType;
                     break;
                 case 100:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.GridCopyOption.None);
-                    userType.AddEnumValue("CopyData", (object)Syncfusion.UI.Xaml.Grid.GridCopyOption.CopyData);
-                    userType.AddEnumValue("CutData", (object)Syncfusion.UI.Xaml.Grid.GridCopyOption.CutData);
-                    userType.AddEnumValue("IncludeFormat", (object)Syncfusion.UI.Xaml.Grid.GridCopyOption.IncludeFormat);
-                    userType.AddEnumValue("IncludeHeaders", (object)Syncfusion.UI.Xaml.Grid.GridCopyOption.IncludeHeaders);
-                    userType.AddEnumValue("IncludeHiddenColumn", (object)Syncfusion.UI.Xaml.Grid.GridCopyOption.IncludeHiddenColumn);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.GridCopyOption.None);
+                    userType.AddEnumValue("CopyData", Syncfusion.UI.Xaml.Grid.GridCopyOption.CopyData);
+                    userType.AddEnumValue("CutData", Syncfusion.UI.Xaml.Grid.GridCopyOption.CutData);
+                    userType.AddEnumValue("IncludeFormat", Syncfusion.UI.Xaml.Grid.GridCopyOption.IncludeFormat);
+                    userType.AddEnumValue("IncludeHeaders", Syncfusion.UI.Xaml.Grid.GridCopyOption.IncludeHeaders);
+                    userType.AddEnumValue("IncludeHiddenColumn", Syncfusion.UI.Xaml.Grid.GridCopyOption.IncludeHiddenColumn);
                     xamlType = userType;
                     break;
                 case 101:
@@ -778,15 +778,15 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 102:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Default", (object)Syncfusion.Data.LiveDataUpdateMode.Default);
-                    userType.AddEnumValue("AllowSummaryUpdate", (object)Syncfusion.Data.LiveDataUpdateMode.AllowSummaryUpdate);
-                    userType.AddEnumValue("AllowDataShaping", (object)Syncfusion.Data.LiveDataUpdateMode.AllowDataShaping);
+                    userType.AddEnumValue("Default", Syncfusion.Data.LiveDataUpdateMode.Default);
+                    userType.AddEnumValue("AllowSummaryUpdate", Syncfusion.Data.LiveDataUpdateMode.AllowSummaryUpdate);
+                    userType.AddEnumValue("AllowDataShaping", Syncfusion.Data.LiveDataUpdateMode.AllowDataShaping);
                     xamlType = userType;
                     break;
                 case 103:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("OnTap", (object)Syncfusion.UI.Xaml.Grid.EditTrigger.OnTap);
-                    userType.AddEnumValue("OnDoubleTap", (object)Syncfusion.UI.Xaml.Grid.EditTrigger.OnDoubleTap);
+                    userType.AddEnumValue("OnTap", Syncfusion.UI.Xaml.Grid.EditTrigger.OnTap);
+                    userType.AddEnumValue("OnDoubleTap", Syncfusion.UI.Xaml.Grid.EditTrigger.OnDoubleTap);
                     xamlType = userType;
                     break;
                 case 104:
@@ -814,9 +814,9 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 108:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)Syncfusion.UI.Xaml.Grid.AddNewRowPosition.None);
-                    userType.AddEnumValue("Top", (object)Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Top);
-                    userType.AddEnumValue("Bottom", (object)Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Bottom);
+                    userType.AddEnumValue("None", Syncfusion.UI.Xaml.Grid.AddNewRowPosition.None);
+                    userType.AddEnumValue("Top", Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Top);
+                    userType.AddEnumValue("Bottom", Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Bottom);
                     xamlType = userType;
                     break;
                 case 109:
@@ -826,15 +826,15 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 110:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("SelectAll", (object)Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.SelectAll);
-                    userType.AddEnumValue("MoveLast", (object)Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.MoveLast);
+                    userType.AddEnumValue("SelectAll", Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.SelectAll);
+                    userType.AddEnumValue("MoveLast", Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.MoveLast);
                     xamlType = userType;
                     break;
                 case 111:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Row", (object)Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Row);
-                    userType.AddEnumValue("Cell", (object)Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Cell);
-                    userType.AddEnumValue("Any", (object)Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Any);
+                    userType.AddEnumValue("Row", Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Row);
+                    userType.AddEnumValue("Cell", Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Cell);
+                    userType.AddEnumValue("Any", Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Any);
                     xamlType = userType;
                     break;
                 case 112:
@@ -895,8 +895,8 @@ namespace App3.App3_Windows_XamlTypeInfo
                     break;
                 case 120:
                     userType = new XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Double", (object)Syncfusion.UI.Xaml.Controls.Input.Parsers.Double);
-                    userType.AddEnumValue("Decimal", (object)Syncfusion.UI.Xaml.Controls.Input.Parsers.Decimal);
+                    userType.AddEnumValue("Double", Syncfusion.UI.Xaml.Controls.Input.Parsers.Double);
+                    userType.AddEnumValue("Decimal", Syncfusion.UI.Xaml.Controls.Input.Parsers.Decimal);
                     xamlType = userType;
                     break;
                 case 121:
